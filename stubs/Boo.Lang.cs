@@ -1,0 +1,7 @@
+// Stand-in for Boo's runtime: its Hash is a Hashtable.
+namespace Boo.Lang
+{
+    public class Hash : System.Collections.Hashtable
+    {
+    }
+}
